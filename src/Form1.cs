@@ -144,6 +144,14 @@ namespace unit_and_building_editor
             }
         }
 
+        //RichTextBox.Find selects the match on Windows only; select it here on every host
+        private void find(RichTextBox box, string what)
+        {
+            int index = box.Find(what);
+            if (index != -1)
+                box.Select(index, what.Length);
+        }
+
         private void hardworking(string what)
         {
             string[] alllines = amainTxt.Lines;
@@ -157,7 +165,7 @@ namespace unit_and_building_editor
             Bar.PerformStep();
             woodchk = false; foodchk = false; coinchk = false;
 
-            amainTxt.Find(what);
+            find(amainTxt, what);
             int x = alllines.Length;
             selectionlength = 0;
 
@@ -355,7 +363,7 @@ namespace unit_and_building_editor
             {
                 if (bmainTxt.Text.Contains("<MaxHitpoints>"))
                 {
-                    bmainTxt.Find("<MaxHitpoints>");
+                    find(bmainTxt, "<MaxHitpoints>");
                     int line = bmainTxt.GetLineFromCharIndex(bmainTxt.SelectionStart);
                     int position = bmainTxt.GetFirstCharIndexFromLine(line);
                     bmainTxt.SelectionStart = position;
@@ -366,7 +374,7 @@ namespace unit_and_building_editor
                 }
                 if (bmainTxt.Text.Contains("<InitialHitpoints>"))
                 {
-                    bmainTxt.Find("<InitialHitpoints>");
+                    find(bmainTxt, "<InitialHitpoints>");
                     int line = bmainTxt.GetLineFromCharIndex(bmainTxt.SelectionStart);
                     int position = bmainTxt.GetFirstCharIndexFromLine(line);
                     bmainTxt.SelectionStart = position;
@@ -377,7 +385,7 @@ namespace unit_and_building_editor
                 }
                 if (bmainTxt.Text.Contains("<AllowedAge>"))
                 {
-                    bmainTxt.Find("<AllowedAge>");
+                    find(bmainTxt, "<AllowedAge>");
                     int line = bmainTxt.GetLineFromCharIndex(bmainTxt.SelectionStart);
                     int position = bmainTxt.GetFirstCharIndexFromLine(line);
                     bmainTxt.SelectionStart = position;
@@ -387,7 +395,7 @@ namespace unit_and_building_editor
                 }
                 if (bmainTxt.Text.Contains("<PopulationCount>"))
                 {
-                    bmainTxt.Find("<PopulationCount>");
+                    find(bmainTxt, "<PopulationCount>");
                     int line = bmainTxt.GetLineFromCharIndex(bmainTxt.SelectionStart);
                     int position = bmainTxt.GetFirstCharIndexFromLine(line);
                     bmainTxt.SelectionStart = position;
@@ -397,7 +405,7 @@ namespace unit_and_building_editor
                 }
                 if (bmainTxt.Text.Contains("<BuildLimit>"))
                 {
-                    bmainTxt.Find("<BuildLimit>");
+                    find(bmainTxt, "<BuildLimit>");
                     int line = bmainTxt.GetLineFromCharIndex(bmainTxt.SelectionStart);
                     int position = bmainTxt.GetFirstCharIndexFromLine(line);
                     bmainTxt.SelectionStart = position;
@@ -407,7 +415,7 @@ namespace unit_and_building_editor
                 }
                 if (bmainTxt.Text.Contains("<BuilderLimit>"))
                 {
-                    bmainTxt.Find("<BuilderLimit>");
+                    find(bmainTxt, "<BuilderLimit>");
                     int line = bmainTxt.GetLineFromCharIndex(bmainTxt.SelectionStart);
                     int position = bmainTxt.GetFirstCharIndexFromLine(line);
                     bmainTxt.SelectionStart = position;
@@ -417,7 +425,7 @@ namespace unit_and_building_editor
                 }
                 if (bmainTxt.Text.Contains("<BuildingWorkRate>"))
                 {
-                    bmainTxt.Find("<BuildingWorkRate>");
+                    find(bmainTxt, "<BuildingWorkRate>");
                     int line = bmainTxt.GetLineFromCharIndex(bmainTxt.SelectionStart);
                     int position = bmainTxt.GetFirstCharIndexFromLine(line);
                     bmainTxt.SelectionStart = position;
@@ -429,7 +437,7 @@ namespace unit_and_building_editor
                 {
                     if (bmainTxt.Find("<Cost resourcetype ='Wood'>") != -1)
                     {
-                        bmainTxt.Find("<Cost resourcetype ='Wood'>");
+                        find(bmainTxt, "<Cost resourcetype ='Wood'>");
                         int line = bmainTxt.GetLineFromCharIndex(bmainTxt.SelectionStart);
                         int position = bmainTxt.GetFirstCharIndexFromLine(line);
                         bmainTxt.SelectionStart = position;
@@ -440,7 +448,7 @@ namespace unit_and_building_editor
                     }
                     else
                     {
-                        bmainTxt.Find("<Cost resourcetype ='");
+                        find(bmainTxt, "<Cost resourcetype ='");
                         int line = bmainTxt.GetLineFromCharIndex(bmainTxt.SelectionStart);
                         int position = bmainTxt.GetFirstCharIndexFromLine(line);
                         string l1 = bmainTxt.Lines[line];
@@ -455,7 +463,7 @@ namespace unit_and_building_editor
                 {
                     if (bmainTxt.Find("<Cost resourcetype ='Food'>") != -1)
                     {
-                        bmainTxt.Find("<Cost resourcetype ='Food'>");
+                        find(bmainTxt, "<Cost resourcetype ='Food'>");
                         int line = bmainTxt.GetLineFromCharIndex(bmainTxt.SelectionStart);
                         int position = bmainTxt.GetFirstCharIndexFromLine(line);
                         bmainTxt.SelectionStart = position;
@@ -466,7 +474,7 @@ namespace unit_and_building_editor
                     }
                     else
                     {
-                        bmainTxt.Find("<Cost resourcetype ='");
+                        find(bmainTxt, "<Cost resourcetype ='");
                         int line = bmainTxt.GetLineFromCharIndex(bmainTxt.SelectionStart);
                         int position = bmainTxt.GetFirstCharIndexFromLine(line);
                         string l1 = bmainTxt.Lines[line];
@@ -481,7 +489,7 @@ namespace unit_and_building_editor
                 {
                     if (bmainTxt.Find("<Cost resourcetype ='Gold'>") != -1)
                     {
-                        bmainTxt.Find("<Cost resourcetype ='Gold'>");
+                        find(bmainTxt, "<Cost resourcetype ='Gold'>");
                         int line = bmainTxt.GetLineFromCharIndex(bmainTxt.SelectionStart);
                         int position = bmainTxt.GetFirstCharIndexFromLine(line);
                         bmainTxt.SelectionStart = position;
@@ -492,7 +500,7 @@ namespace unit_and_building_editor
                     }
                     else
                     {
-                        bmainTxt.Find("<Cost resourcetype ='");
+                        find(bmainTxt, "<Cost resourcetype ='");
                         int line = bmainTxt.GetLineFromCharIndex(bmainTxt.SelectionStart);
                         int position = bmainTxt.GetFirstCharIndexFromLine(line);
                         string l1 = bmainTxt.Lines[line];
