@@ -355,7 +355,7 @@ namespace unit_and_building_editor
 
         private void doneBtn_Click(object sender, EventArgs e)
         {
-            if (hpTxt.Text.Trim().Length == 0 | aAgeTxt.Text.Trim().Length == 0 | pcTxt.Text.Trim().Length == 0 | builderLTxt.Text.Trim().Length == 0 | buildLTxt.Text.Trim().Length == 0 | bwrateTxt.Text.Trim().Length == 0)
+            if (hpTxt.Text.Trim().Length == 0 | aAgeTxt.Text.Trim().Length == 0 | pcTxt.Text.Trim().Length == 0 | builderLTxt.Text.Trim().Length == 0 | buildLTxt.Text.Trim().Length == 0 | bwrateTxt.Text.Trim().Length == 0 | woodTxt.Text.Trim().Length == 0 | foodTxt.Text.Trim().Length == 0 | coinTxt.Text.Trim().Length == 0)
             {
                 MessageBox.Show("No one field can empty");
             }
@@ -757,11 +757,21 @@ namespace unit_and_building_editor
             Bar.PerformStep();
             textBox1.Paste();
             amainTxt.DeselectAll();
-            StreamWriter sw = new StreamWriter(mainpath);
-            sw.WriteLine(textBox1.Text);
-            Bar.PerformStep();
-            sw.Flush();
-            sw.Close();
+            try
+            {
+                using (StreamWriter sw = new StreamWriter(mainpath))
+                {
+                    sw.WriteLine(textBox1.Text);
+                    Bar.PerformStep();
+                    sw.Flush();
+                }
+            }
+            catch (Exception ex)
+            {
+                Bar.Value = 0;
+                MessageBox.Show(ex.Message, "Error");
+                return;
+            }
             Bar.PerformStep();
             Thread.Sleep(200);
             Bar.Value = 0;

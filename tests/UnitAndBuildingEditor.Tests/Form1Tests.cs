@@ -160,8 +160,12 @@ namespace UnitAndBuildingEditor.Tests
                 editor.Start();
                 editor.Get<TextBox>("pcTxt").Text = "";
                 editor.Click("doneBtn", "OK");
-                Assert.Equal(new[] { "No one field can empty" }, editor.Messages);
+                editor.Click("prevBtn");
+                editor.Get<TextBox>("woodTxt").Text = "";
+                editor.Click("doneBtn", "OK");
+                Assert.Equal(new[] { "No one field can empty", "No one field can empty" }, editor.Messages);
                 Assert.Contains("<PopulationCount>0</PopulationCount>", editor.Text("amainTxt"));
+                Assert.Contains("<Cost resourcetype ='Wood'>150.0000</Cost>", editor.Text("amainTxt"));
             }
         }
 
