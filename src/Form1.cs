@@ -12,7 +12,7 @@ namespace unit_and_building_editor
         string mainpath = "";
         string[] firstpath = new string[2];
         int selectionlength;
-        int d;
+        int unitStart;
         bool chkid = false;
         bool dotchk = false;
         bool isMouseDown = false;
@@ -166,13 +166,12 @@ namespace unit_and_building_editor
             woodchk = false; foodchk = false; coinchk = false;
 
             find(amainTxt, what);
-            int x = alllines.Length;
             selectionlength = 0;
 
-            int c = amainTxt.GetLineFromCharIndex(amainTxt.SelectionStart);
+            int firstLine = amainTxt.GetLineFromCharIndex(amainTxt.SelectionStart);
 
-            d = amainTxt.GetFirstCharIndexFromLine(c);
-            for (int i = c; i < x; i++)
+            unitStart = amainTxt.GetFirstCharIndexFromLine(firstLine);
+            for (int i = firstLine; i < alllines.Length; i++)
             {
                 selectionlength = selectionlength + alllines[i].Length + 1;
                 if (alllines[i].Trim() == "</Unit>")
@@ -182,116 +181,116 @@ namespace unit_and_building_editor
             }
 
             bmainTxt.Text = "";
-            amainTxt.SelectionStart = d;
+            amainTxt.SelectionStart = unitStart;
             amainTxt.SelectionLength = selectionlength - 1;
             bmainTxt.Text = amainTxt.SelectedText;
             Bar.PerformStep();
             for (int i = 0; i < bmainTxt.Lines.Length; i++)
             {
-                string xssh = bmainTxt.Lines[i];
-                if (xssh.Contains("Unit id ='"))
+                string line = bmainTxt.Lines[i];
+                if (line.Contains("Unit id ='"))
                 {
-                    string[] azz = xssh.Split('=');
-                    azz[1] = azz[1].Replace("' name ", "");
-                    azz[1] = azz[1].Replace("'", "");
-                    idTxt.Text ="ID : "+ azz[1];
-                    azz[2] = azz[2].Replace("'", "");
-                    azz[2] = azz[2].Replace(">", "");
-                    nameTxt.Text = azz[2];
+                    string[] parts = line.Split('=');
+                    parts[1] = parts[1].Replace("' name ", "");
+                    parts[1] = parts[1].Replace("'", "");
+                    idTxt.Text ="ID : "+ parts[1];
+                    parts[2] = parts[2].Replace("'", "");
+                    parts[2] = parts[2].Replace(">", "");
+                    nameTxt.Text = parts[2];
                     Bar.PerformStep();
                 }
                 else
-                    if (xssh.Contains("<MaxHitpoints>"))
+                    if (line.Contains("<MaxHitpoints>"))
                 {
                     hpTxt.Enabled = true;
-                    string[] azz = xssh.Split('/');
-                    azz[0] = azz[0].Replace("<MaxHitpoints>", "");
-                    azz[0] = azz[0].Replace("<", "");
-                    string[] ydt = azz[0].Split('.');
-                    hpTxt.Text = ydt[0].Trim();
+                    string[] parts = line.Split('/');
+                    parts[0] = parts[0].Replace("<MaxHitpoints>", "");
+                    parts[0] = parts[0].Replace("<", "");
+                    string[] numberParts = parts[0].Split('.');
+                    hpTxt.Text = numberParts[0].Trim();
                     Bar.PerformStep();
                 }
                     else
-                        if (xssh.Contains("<AllowedAge>"))
+                        if (line.Contains("<AllowedAge>"))
                     {
                         aAgeTxt.Enabled = true;
-                        string[] azz = xssh.Split('/');
-                        azz[0] = azz[0].Replace("<AllowedAge>", "");
-                        azz[0] = azz[0].Replace("<", "");
-                        aAgeTxt.Text = azz[0].Trim();
+                        string[] parts = line.Split('/');
+                        parts[0] = parts[0].Replace("<AllowedAge>", "");
+                        parts[0] = parts[0].Replace("<", "");
+                        aAgeTxt.Text = parts[0].Trim();
                         Bar.PerformStep();
                     }
                         else
-                            if (xssh.Contains("<PopulationCount>"))
+                            if (line.Contains("<PopulationCount>"))
                         {
                             pcTxt.Enabled = true;
-                            string[] azz = xssh.Split('/');
-                            azz[0] = azz[0].Replace("<PopulationCount>", "");
-                            azz[0] = azz[0].Replace("<", "");
-                            pcTxt.Text = azz[0].Trim();
+                            string[] parts = line.Split('/');
+                            parts[0] = parts[0].Replace("<PopulationCount>", "");
+                            parts[0] = parts[0].Replace("<", "");
+                            pcTxt.Text = parts[0].Trim();
                             Bar.PerformStep();
                         }
                             else
-                                if (xssh.Contains("<BuildLimit>"))
+                                if (line.Contains("<BuildLimit>"))
                             {
                                 buildLTxt.Enabled = true;
-                                string[] azz = xssh.Split('/');
-                                azz[0] = azz[0].Replace("<BuildLimit>", "");
-                                azz[0] = azz[0].Replace("<", "");
-                                buildLTxt.Text = azz[0].Trim();
+                                string[] parts = line.Split('/');
+                                parts[0] = parts[0].Replace("<BuildLimit>", "");
+                                parts[0] = parts[0].Replace("<", "");
+                                buildLTxt.Text = parts[0].Trim();
                                 Bar.PerformStep();
                             }
                                 else
-                                    if (xssh.Contains("<BuilderLimit>"))
+                                    if (line.Contains("<BuilderLimit>"))
                                 {
                                     builderLTxt.Enabled = true;
-                                    string[] azz = xssh.Split('/');
-                                    azz[0] = azz[0].Replace("<BuilderLimit>", "");
-                                    azz[0] = azz[0].Replace("<", "");
-                                    builderLTxt.Text = azz[0].Trim();
+                                    string[] parts = line.Split('/');
+                                    parts[0] = parts[0].Replace("<BuilderLimit>", "");
+                                    parts[0] = parts[0].Replace("<", "");
+                                    builderLTxt.Text = parts[0].Trim();
                                     Bar.PerformStep();
                                 }
                                     else
-                                        if (xssh.Contains("<BuildingWorkRate>"))
+                                        if (line.Contains("<BuildingWorkRate>"))
                                     {
                                         bwrateTxt.Enabled = true;
-                                        string[] azz = xssh.Split('/');
-                                        azz[0] = azz[0].Replace("<BuildingWorkRate>", "");
-                                        azz[0] = azz[0].Replace("<", "");
-                                        bwrateTxt.Text = azz[0].Trim();
+                                        string[] parts = line.Split('/');
+                                        parts[0] = parts[0].Replace("<BuildingWorkRate>", "");
+                                        parts[0] = parts[0].Replace("<", "");
+                                        bwrateTxt.Text = parts[0].Trim();
                                         Bar.PerformStep();
                                     }
                                         else
-                                            if (xssh.Contains("<Cost resourcetype ='Wood'>"))
+                                            if (line.Contains("<Cost resourcetype ='Wood'>"))
                                         {
                                             resourceGrp.Enabled = true;
-                                            string[] azz = xssh.Split('/');
-                                            azz[0] = azz[0].Replace("<Cost resourcetype ='Wood'>", "");
-                                            azz[0] = azz[0].Replace("<", "");
-                                            string[] ydt = azz[0].Split('.');
-                                            woodTxt.Text = ydt[0].Trim();
+                                            string[] parts = line.Split('/');
+                                            parts[0] = parts[0].Replace("<Cost resourcetype ='Wood'>", "");
+                                            parts[0] = parts[0].Replace("<", "");
+                                            string[] numberParts = parts[0].Split('.');
+                                            woodTxt.Text = numberParts[0].Trim();
                                             Bar.PerformStep();
                                         }
                                             else
-                                                if (xssh.Contains("<Cost resourcetype ='Food'>"))
+                                                if (line.Contains("<Cost resourcetype ='Food'>"))
                                             {
                                                 resourceGrp.Enabled = true;
-                                                string[] azz = xssh.Split('/');
-                                                azz[0] = azz[0].Replace("<Cost resourcetype ='Food'>", "");
-                                                azz[0] = azz[0].Replace("<", "");
-                                                string[] ydt = azz[0].Split('.');
-                                                foodTxt.Text = ydt[0].Trim();
+                                                string[] parts = line.Split('/');
+                                                parts[0] = parts[0].Replace("<Cost resourcetype ='Food'>", "");
+                                                parts[0] = parts[0].Replace("<", "");
+                                                string[] numberParts = parts[0].Split('.');
+                                                foodTxt.Text = numberParts[0].Trim();
                                                 Bar.PerformStep();
                                             }
                                                 else
-                                                    if (xssh.Contains("<Cost resourcetype ='Gold'>"))
+                                                    if (line.Contains("<Cost resourcetype ='Gold'>"))
                                                 {
                                                     resourceGrp.Enabled = true;
-                                                    string[] azz = xssh.Split('/');
-                                                    azz[0] = azz[0].Replace("<Cost resourcetype ='Gold'>", "");
-                                                    azz[0] = azz[0].Replace("<", "");
-                                                    string[] ydt = azz[0].Split('.');
-                                                    coinTxt.Text = ydt[0].Trim();
+                                                    string[] parts = line.Split('/');
+                                                    parts[0] = parts[0].Replace("<Cost resourcetype ='Gold'>", "");
+                                                    parts[0] = parts[0].Replace("<", "");
+                                                    string[] numberParts = parts[0].Split('.');
+                                                    coinTxt.Text = numberParts[0].Trim();
                                                     Bar.PerformStep();
                                                 }
             }
@@ -336,8 +335,7 @@ namespace unit_and_building_editor
                 search = "Unit id ='" + searchTxt.Text + "'";
             else
                 search = "name ='" + searchTxt.Text + "'";
-            int d = amainTxt.Find(search);
-            if (d != -1)
+            if (amainTxt.Find(search) != -1)
             {
                 MessageBox.Show(search + " Found. Wait for a while.");
                 hardworking(search);
@@ -369,8 +367,8 @@ namespace unit_and_building_editor
                     bmainTxt.SelectionStart = position;
                     int length = bmainTxt.Lines[line].Length;
                     bmainTxt.SelectionLength = length;
-                    int y1 = Convert.ToInt32(hpTxt.Text);
-                    bmainTxt.SelectedText = "\t\t<MaxHitpoints>" + y1.ToString("0.0000") + "</MaxHitpoints>";
+                    int value = Convert.ToInt32(hpTxt.Text);
+                    bmainTxt.SelectedText = "\t\t<MaxHitpoints>" + value.ToString("0.0000") + "</MaxHitpoints>";
                 }
                 if (bmainTxt.Text.Contains("<InitialHitpoints>"))
                 {
@@ -380,8 +378,8 @@ namespace unit_and_building_editor
                     bmainTxt.SelectionStart = position;
                     int length = bmainTxt.Lines[line].Length;
                     bmainTxt.SelectionLength = length;
-                    int y1 = Convert.ToInt32(hpTxt.Text);
-                    bmainTxt.SelectedText = "\t\t<InitialHitpoints>" + y1.ToString("0.0000") + "</InitialHitpoints>";
+                    int value = Convert.ToInt32(hpTxt.Text);
+                    bmainTxt.SelectedText = "\t\t<InitialHitpoints>" + value.ToString("0.0000") + "</InitialHitpoints>";
                 }
                 if (bmainTxt.Text.Contains("<AllowedAge>"))
                 {
@@ -443,20 +441,20 @@ namespace unit_and_building_editor
                         bmainTxt.SelectionStart = position;
                         int length = bmainTxt.Lines[line].Length;
                         bmainTxt.SelectionLength = length;
-                        int y1 = Convert.ToInt32(woodTxt.Text);
-                        bmainTxt.SelectedText = "\t\t<Cost resourcetype ='Wood'>" + y1.ToString("0.0000") + "</Cost>";
+                        int value = Convert.ToInt32(woodTxt.Text);
+                        bmainTxt.SelectedText = "\t\t<Cost resourcetype ='Wood'>" + value.ToString("0.0000") + "</Cost>";
                     }
                     else
                     {
                         find(bmainTxt, "<Cost resourcetype ='");
                         int line = bmainTxt.GetLineFromCharIndex(bmainTxt.SelectionStart);
                         int position = bmainTxt.GetFirstCharIndexFromLine(line);
-                        string l1 = bmainTxt.Lines[line];
+                        string costLine = bmainTxt.Lines[line];
                         bmainTxt.SelectionStart = position;
                         int length = bmainTxt.Lines[line].Length;
                         bmainTxt.SelectionLength = length;
-                        int y1 = Convert.ToInt32(woodTxt.Text);
-                        bmainTxt.SelectedText = l1 + "\n\t\t<Cost resourcetype ='Wood'>" + y1.ToString("0.0000") + "</Cost>";
+                        int value = Convert.ToInt32(woodTxt.Text);
+                        bmainTxt.SelectedText = costLine + "\n\t\t<Cost resourcetype ='Wood'>" + value.ToString("0.0000") + "</Cost>";
                     }
                 }
                 if (foodchk)
@@ -469,20 +467,20 @@ namespace unit_and_building_editor
                         bmainTxt.SelectionStart = position;
                         int length = bmainTxt.Lines[line].Length;
                         bmainTxt.SelectionLength = length;
-                        int y1 = Convert.ToInt32(foodTxt.Text);
-                        bmainTxt.SelectedText = "\t\t<Cost resourcetype ='Food'>" + y1.ToString("0.0000") + "</Cost>";
+                        int value = Convert.ToInt32(foodTxt.Text);
+                        bmainTxt.SelectedText = "\t\t<Cost resourcetype ='Food'>" + value.ToString("0.0000") + "</Cost>";
                     }
                     else
                     {
                         find(bmainTxt, "<Cost resourcetype ='");
                         int line = bmainTxt.GetLineFromCharIndex(bmainTxt.SelectionStart);
                         int position = bmainTxt.GetFirstCharIndexFromLine(line);
-                        string l1 = bmainTxt.Lines[line];
+                        string costLine = bmainTxt.Lines[line];
                         bmainTxt.SelectionStart = position;
                         int length = bmainTxt.Lines[line].Length;
                         bmainTxt.SelectionLength = length;
-                        int y1 = Convert.ToInt32(foodTxt.Text);
-                        bmainTxt.SelectedText = l1 + "\n\t\t<Cost resourcetype ='Food'>" + y1.ToString("0.0000") + "</Cost>";
+                        int value = Convert.ToInt32(foodTxt.Text);
+                        bmainTxt.SelectedText = costLine + "\n\t\t<Cost resourcetype ='Food'>" + value.ToString("0.0000") + "</Cost>";
                     }
                 }
                 if (coinchk)
@@ -495,23 +493,23 @@ namespace unit_and_building_editor
                         bmainTxt.SelectionStart = position;
                         int length = bmainTxt.Lines[line].Length;
                         bmainTxt.SelectionLength = length;
-                        int y1 = Convert.ToInt32(coinTxt.Text);
-                        bmainTxt.SelectedText = "\t\t<Cost resourcetype ='Gold'>" + y1.ToString("0.0000") + "</Cost>";
+                        int value = Convert.ToInt32(coinTxt.Text);
+                        bmainTxt.SelectedText = "\t\t<Cost resourcetype ='Gold'>" + value.ToString("0.0000") + "</Cost>";
                     }
                     else
                     {
                         find(bmainTxt, "<Cost resourcetype ='");
                         int line = bmainTxt.GetLineFromCharIndex(bmainTxt.SelectionStart);
                         int position = bmainTxt.GetFirstCharIndexFromLine(line);
-                        string l1 = bmainTxt.Lines[line];
+                        string costLine = bmainTxt.Lines[line];
                         bmainTxt.SelectionStart = position;
                         int length = bmainTxt.Lines[line].Length;
                         bmainTxt.SelectionLength = length;
-                        int y1 = Convert.ToInt32(coinTxt.Text);
-                        bmainTxt.SelectedText = l1 + "\n\t\t<Cost resourcetype ='Gold'>" + y1.ToString("0.0000") + "</Cost>";
+                        int value = Convert.ToInt32(coinTxt.Text);
+                        bmainTxt.SelectedText = costLine + "\n\t\t<Cost resourcetype ='Gold'>" + value.ToString("0.0000") + "</Cost>";
                     }
                 }
-                amainTxt.SelectionStart = d;
+                amainTxt.SelectionStart = unitStart;
                 amainTxt.SelectionLength = selectionlength - 1;
                 amainTxt.SelectedText = bmainTxt.Text;
                 string IDx = idTxt.Text.Replace("ID : ", "");
