@@ -79,7 +79,7 @@ namespace unit_and_building_editor
                 if (mainpath != null)
                 {
                     amainTxt.Text = File.ReadAllText(mainpath);
-                    hardworking("<Unit id ='620' name ='FishMoonBass'>");
+                    showUnit("<Unit id ='620' name ='FishMoonBass'>");
                 }
                 else
                 {
@@ -110,7 +110,7 @@ namespace unit_and_building_editor
                 mainpath = sr1.ReadLine();
                 sr1.Close();
                 amainTxt.Text = File.ReadAllText(mainpath);
-                hardworking("<Unit id ='620' name ='FishMoonBass'>");
+                showUnit("<Unit id ='620' name ='FishMoonBass'>");
             }
             else
             {
@@ -152,7 +152,7 @@ namespace unit_and_building_editor
                 box.Select(index, what.Length);
         }
 
-        private void hardworking(string what)
+        private void showUnit(string what)
         {
             string[] alllines = amainTxt.Lines;
             //BLANKing TEXTBOXES
@@ -307,7 +307,7 @@ namespace unit_and_building_editor
                 string IDx = idTxt.Text.Replace("ID : ", "");
                 int ID = Convert.ToInt32(IDx);
                 IDx = "<Unit id ='" + ID + "'";
-                hardworking(IDx);
+                showUnit(IDx);
                 chkid = false;
             }
         }
@@ -338,7 +338,7 @@ namespace unit_and_building_editor
             if (amainTxt.Find(search) != -1)
             {
                 MessageBox.Show(search + " Found. Wait for a while.");
-                hardworking(search);
+                showUnit(search);
             }
             else
             {
@@ -515,7 +515,7 @@ namespace unit_and_building_editor
                 string IDx = idTxt.Text.Replace("ID : ", "");
                 int ID = Convert.ToInt32(IDx);
                 IDx = "<Unit id ='" + ID + "'";
-                hardworking(IDx);
+                showUnit(IDx);
                 doneBtn.Enabled = false;
             }
         }
