@@ -26,9 +26,9 @@ namespace unit_and_building_editor
         {
             if (radioID.Checked)
             {
-                if ((char)e.KeyChar != Convert.ToChar(8))
+                if (e.KeyChar != (char)Keys.Back)
                 {
-                    if (!char.IsNumber((char)e.KeyChar))
+                    if (!char.IsNumber(e.KeyChar))
                     {
                         e.Handled = true;
                     }
@@ -89,7 +89,7 @@ namespace unit_and_building_editor
             }
             catch
             {
-                System.Windows.Forms.MessageBox.Show("gamepath.txt corrupted.", "Error");
+                MessageBox.Show("gamepath.txt corrupted.", "Error");
                 this.Close();
             }
         }
@@ -540,9 +540,9 @@ namespace unit_and_building_editor
 
         private void hpTxt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((char)e.KeyChar != Convert.ToChar(8))
+            if (e.KeyChar != (char)Keys.Back)
             {
-                if (!char.IsNumber((char)e.KeyChar))
+                if (!char.IsNumber(e.KeyChar))
                 {
                     e.Handled = true;
                 }
@@ -551,10 +551,10 @@ namespace unit_and_building_editor
 
         private void buildLTxt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((char)e.KeyChar != Convert.ToChar(8))
+            if (e.KeyChar != (char)Keys.Back)
             {
 
-                if (!char.IsNumber((char)e.KeyChar))
+                if (!char.IsNumber(e.KeyChar))
                 {
                     e.Handled = true;
                 }
@@ -564,15 +564,15 @@ namespace unit_and_building_editor
 
         private void bwrateTxt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((char)e.KeyChar != Convert.ToChar(8))
+            if (e.KeyChar != (char)Keys.Back)
             {
-                if ((char)e.KeyChar == Convert.ToChar("."))
+                if (e.KeyChar == '.')
                 {
                     if (dotchk)
                         e.Handled = true;
                 }
                 else
-                    if (!char.IsNumber((char)e.KeyChar))
+                    if (!char.IsNumber(e.KeyChar))
                     {
                         e.Handled = true;
                     }
@@ -582,9 +582,9 @@ namespace unit_and_building_editor
 
         private void pcTxt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((char)e.KeyChar != Convert.ToChar(8))
+            if (e.KeyChar != (char)Keys.Back)
             {
-                if (!char.IsNumber((char)e.KeyChar))
+                if (!char.IsNumber(e.KeyChar))
                 {
                     e.Handled = true;
                 }
@@ -594,9 +594,9 @@ namespace unit_and_building_editor
 
         private void builderLTxt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((char)e.KeyChar != Convert.ToChar(8))
+            if (e.KeyChar != (char)Keys.Back)
             {
-                if (!char.IsNumber((char)e.KeyChar))
+                if (!char.IsNumber(e.KeyChar))
                 {
                     e.Handled = true;
                 }
@@ -606,9 +606,9 @@ namespace unit_and_building_editor
 
         private void aAgeTxt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((char)e.KeyChar != Convert.ToChar(8))
+            if (e.KeyChar != (char)Keys.Back)
             {
-                if (!char.IsNumber((char)e.KeyChar))
+                if (!char.IsNumber(e.KeyChar))
                 {
                     e.Handled = true;
                 }
@@ -618,9 +618,9 @@ namespace unit_and_building_editor
 
         private void woodTxt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((char)e.KeyChar != Convert.ToChar(8))
+            if (e.KeyChar != (char)Keys.Back)
             {
-                if (!char.IsNumber((char)e.KeyChar))
+                if (!char.IsNumber(e.KeyChar))
                 {
                     e.Handled = true;
                 }
@@ -629,9 +629,9 @@ namespace unit_and_building_editor
 
         private void foodTxt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((char)e.KeyChar != Convert.ToChar(8))
+            if (e.KeyChar != (char)Keys.Back)
             {
-                if (!char.IsNumber((char)e.KeyChar))
+                if (!char.IsNumber(e.KeyChar))
                 {
                     e.Handled = true;
                 }
@@ -640,9 +640,9 @@ namespace unit_and_building_editor
 
         private void coinTxt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((char)e.KeyChar != Convert.ToChar(8))
+            if (e.KeyChar != (char)Keys.Back)
             {
-                if (!char.IsNumber((char)e.KeyChar))
+                if (!char.IsNumber(e.KeyChar))
                 {
                     e.Handled = true;
                 }
